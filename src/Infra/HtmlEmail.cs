@@ -44,7 +44,7 @@ namespace Seldavio.Mensageria.Integracao.Infra
 
             try
             {
-                result = regex_3.Replace(result, "><");
+                result = regex_3.Replace(result, "$1<");
             }
             catch (RegexMatchTimeoutException)
             {
