@@ -21,7 +21,7 @@ namespace Seldavio.Mensageria.Integracao.Tests
         public void Tratar_Regras()
         {
             Assert.Equal("abcd", HtmlEmail.Tratar("a<!-- <b>x</b> -->b<script>var s = '<p>';</script>c<style>p { }</style>d"));
-            Assert.Equal("x", HtmlEmail.Tratar("&lt;b&gt;x&lt;/b&gt;"));
+            Assert.Equal("Se x < 10 então y, <b> é texto", HtmlEmail.Tratar("<p>Se x &lt; 10 então y, &lt;b&gt; é texto</p>"));
             Assert.Equal("", HtmlEmail.Tratar(null));
             Assert.Equal("", HtmlEmail.Tratar(""));
         }

@@ -16,7 +16,6 @@ namespace Seldavio.Mensageria.Integracao.Infra
             var regex_6 = new Regex(@"<style([\s\S]*?)</style>", RegexOptions.Multiline, TimeSpan.FromSeconds(10));
 
             var result = html;
-            result = WebUtility.HtmlDecode(result);
 
             try
             {
@@ -69,6 +68,7 @@ namespace Seldavio.Mensageria.Integracao.Infra
             {
             }
 
+            result = WebUtility.HtmlDecode(result);
             result = (result ?? "").Replace(Environment.NewLine, "<br>");
 
             return result;

@@ -1,6 +1,7 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System;
+using System.Globalization;
 
 namespace Seldavio.Mensageria.Integracao.Infra
 {
@@ -12,7 +13,8 @@ namespace Seldavio.Mensageria.Integracao.Infra
             {
                 if (reader.Value != null)
                 {
-                    return DateTime.Parse(reader.Value.ToString());
+                    return DateTime.TryParseExact(reader.Value.ToString(), "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out var data)
+                        ? data : DateTime.Parse(reader.Value.ToString());
                 }
 
                 return null;
