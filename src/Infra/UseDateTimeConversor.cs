@@ -7,13 +7,15 @@ namespace Seldavio.Mensageria.Integracao.Infra
 {
     internal class UseDateTimeConversor : DateTimeConverterBase
     {
+        private const string Formato = "dd/MM/yyyy HH:mm:ss";
+
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
         {
             try
             {
                 if (reader.Value != null)
                 {
-                    return DateTime.TryParseExact(reader.Value.ToString(), "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out var data)
+                    return DateTime.TryParseExact(reader.Value.ToString(), Formato, CultureInfo.InvariantCulture, DateTimeStyles.None, out var data)
                         ? data : DateTime.Parse(reader.Value.ToString());
                 }
 
@@ -27,7 +29,7 @@ namespace Seldavio.Mensageria.Integracao.Infra
 
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
         {
-            writer.WriteValue(((DateTime)value).ToString("dd/MM/yyyy HH:mm:ss"));
+            writer.WriteValue(((DateTime)value).ToString(Formato));
         }
     }
 }
