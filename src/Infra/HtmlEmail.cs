@@ -8,18 +8,18 @@ namespace Seldavio.Mensageria.Integracao.Infra
     {
         public static string Tratar(string html)
         {
-            var regex_2 = new Regex(@"<(br|BR)\s{0,1}\/{0,1}>", RegexOptions.Multiline, TimeSpan.FromSeconds(10));
-            var regex_1 = new Regex(@"<[^>]*(>|$)", RegexOptions.Multiline, TimeSpan.FromSeconds(10));
-            var regex_3 = new Regex(@"(>|$)(\W|\n|\r)+<", RegexOptions.Multiline, TimeSpan.FromSeconds(10));
-            var regex_4 = new Regex(@"<!--([\s\S]*?)-->", RegexOptions.Multiline, TimeSpan.FromSeconds(10));
-            var regex_5 = new Regex(@"<script([\s\S]*?)</script>", RegexOptions.Multiline, TimeSpan.FromSeconds(10));
-            var regex_6 = new Regex(@"<style([\s\S]*?)</style>", RegexOptions.Multiline, TimeSpan.FromSeconds(10));
+            var regexQuebraDeLinha = new Regex(@"<(br|BR)\s{0,1}\/{0,1}>", RegexOptions.Multiline, TimeSpan.FromSeconds(10));
+            var regexTag = new Regex(@"<[^>]*(>|$)", RegexOptions.Multiline, TimeSpan.FromSeconds(10));
+            var regexEspacoEntreTags = new Regex(@"(>|$)(\W|\n|\r)+<", RegexOptions.Multiline, TimeSpan.FromSeconds(10));
+            var regexComentario = new Regex(@"<!--([\s\S]*?)-->", RegexOptions.Multiline, TimeSpan.FromSeconds(10));
+            var regexScript = new Regex(@"<script([\s\S]*?)</script>", RegexOptions.Multiline, TimeSpan.FromSeconds(10));
+            var regexEstilo = new Regex(@"<style([\s\S]*?)</style>", RegexOptions.Multiline, TimeSpan.FromSeconds(10));
 
             var result = html;
 
             try
             {
-                result = regex_4.Replace(result ?? "", string.Empty);
+                result = regexComentario.Replace(result ?? "", string.Empty);
             }
             catch (RegexMatchTimeoutException)
             {
@@ -27,7 +27,7 @@ namespace Seldavio.Mensageria.Integracao.Infra
 
             try
             {
-                result = regex_6.Replace(result, string.Empty);
+                result = regexEstilo.Replace(result, string.Empty);
             }
             catch (RegexMatchTimeoutException)
             {
@@ -35,7 +35,7 @@ namespace Seldavio.Mensageria.Integracao.Infra
 
             try
             {
-                result = regex_5.Replace(result, string.Empty);
+                result = regexScript.Replace(result, string.Empty);
             }
             catch (RegexMatchTimeoutException)
             {
@@ -43,7 +43,7 @@ namespace Seldavio.Mensageria.Integracao.Infra
 
             try
             {
-                result = regex_3.Replace(result, "$1<");
+                result = regexEspacoEntreTags.Replace(result, "$1<");
             }
             catch (RegexMatchTimeoutException)
             {
@@ -54,7 +54,7 @@ namespace Seldavio.Mensageria.Integracao.Infra
 
             try
             {
-                result = regex_2.Replace(result, Environment.NewLine);
+                result = regexQuebraDeLinha.Replace(result, Environment.NewLine);
             }
             catch (RegexMatchTimeoutException)
             {
@@ -62,7 +62,7 @@ namespace Seldavio.Mensageria.Integracao.Infra
 
             try
             {
-                result = regex_1.Replace(result, string.Empty);
+                result = regexTag.Replace(result, string.Empty);
             }
             catch (RegexMatchTimeoutException)
             {
